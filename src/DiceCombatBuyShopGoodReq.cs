@@ -6,7 +6,7 @@ using Google.Protobuf.WellKnownTypes;
 namespace GalbeTra.Server.Proto;
 
 [DebuggerDisplay("{ToString(),nq}")]
-public sealed partial class DiceCombatBuyShopGoodReq : IMessage<DiceCombatBuyShopGoodReq>
+public sealed partial class DiceCombatBuyShopGoodReq : IMessage<DiceCombatBuyShopGoodReq>, IBufferMessage
 {
     private static readonly MessageParser<DiceCombatBuyShopGoodReq> _parser =
         new(() => new DiceCombatBuyShopGoodReq());

@@ -13,7 +13,7 @@ namespace GalbeTra.Server.Proto;
 /// when it is non-null.
 /// </summary>
 [DebuggerDisplay("{ToString(),nq}")]
-public sealed class GameSettlement : IMessage<GameSettlement>
+public sealed class GameSettlement : IMessage<GameSettlement>, IBufferMessage
 {
     private UnknownFieldSet _unknownFields;
 

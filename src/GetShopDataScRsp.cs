@@ -7,7 +7,7 @@ using Google.Protobuf.WellKnownTypes;
 namespace GalbeTra.Server.Proto;
 
 [DebuggerDisplay("{ToString(),nq}")]
-public sealed partial class GetShopDataScRsp : IMessage<GetShopDataScRsp>
+public sealed partial class GetShopDataScRsp : IMessage<GetShopDataScRsp>, IBufferMessage
 {
     private static readonly MessageParser<GetShopDataScRsp> _parser = new(() => new GetShopDataScRsp());
 

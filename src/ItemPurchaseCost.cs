@@ -7,7 +7,7 @@ using Google.Protobuf.WellKnownTypes;
 namespace GalbeTra.Server.Proto;
 
 [DebuggerDisplay("{ToString(),nq}")]
-public sealed partial class ItemPurchaseCost : IMessage<ItemPurchaseCost>
+public sealed partial class ItemPurchaseCost : IMessage<ItemPurchaseCost>, IBufferMessage
 {
     private static readonly MessageParser<ItemPurchaseCost> _parser = new(() => new ItemPurchaseCost());
     private UnknownFieldSet _unknownFields;

@@ -13,7 +13,7 @@ namespace GalbeTra.Server.Proto;
 /// 9).
 /// </summary>
 [DebuggerDisplay("{ToString(),nq}")]
-public sealed class LogisticsGameCsReq : IMessage<LogisticsGameCsReq>
+public sealed class LogisticsGameCsReq : IMessage<LogisticsGameCsReq>, IBufferMessage
 {
     private UnknownFieldSet _unknownFields;
 

@@ -13,7 +13,7 @@ namespace GalbeTra.Server.Proto;
 /// never written, so a zero value and an absent field read back the same.
 /// </summary>
 [DebuggerDisplay("{ToString(),nq}")]
-public sealed class Route : IMessage<Route>
+public sealed class Route : IMessage<Route>, IBufferMessage
 {
     private UnknownFieldSet _unknownFields;
 

@@ -3,7 +3,7 @@ using Google.Protobuf;
 namespace GalbeTra.Server.Proto;
 
 [System.Diagnostics.DebuggerDisplay("{ToString(),nq}")]
-public sealed class UseItemCsReq : IMessage<UseItemCsReq>
+public sealed class UseItemCsReq : IMessage<UseItemCsReq>, IBufferMessage
 {
     private static readonly MessageParser<UseItemCsReq> _parser =
         new MessageParser<UseItemCsReq>(() => new UseItemCsReq());

@@ -1,0 +1,15 @@
+#pragma warning disable 1591, 0612, 3021, 8981
+#region Designer generated code
+
+namespace GalbeTra.Server.Proto {
+
+  #region Enums
+  public enum GetStuffType {
+    GetStuffInvalid = 0,
+  }
+
+  #endregion
+
+}
+
+#endregion Designer generated code
