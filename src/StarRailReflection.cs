@@ -233,8 +233,9 @@ namespace GalbeTra.Server.Proto {
     /// </summary>
     private static pbr::DescriptorProto DescribeMessage(global::System.Type type, out pbr::GeneratedClrTypeInfo info) {
       var message = new pbr::DescriptorProto { Name = type.Name };
-      var oneofs = type.GetProperties().Where(p => p.Name.EndsWith("Case") && p.PropertyType.IsEnum && p.PropertyType.DeclaringType == type)
-          .Select(p => p.Name[..^"Case".Length]).ToArray();
+      var oneofCases = type.GetProperties().Where(p => p.Name.EndsWith("Case") && p.PropertyType.IsEnum && p.PropertyType.DeclaringType == type)
+          .ToArray();
+      var oneofs = oneofCases.Select(p => p.Name[..^"Case".Length]).ToArray();
       var propertyNames = new scg::List<string>();
       var mapEntries = new scg::List<pbr::GeneratedClrTypeInfo>();
       foreach (var constant in type.GetFields().Where(f => f.IsLiteral && f.Name.EndsWith("FieldNumber"))) {
@@ -257,7 +258,7 @@ namespace GalbeTra.Server.Proto {
           SetType(field, propertyType);
         }
         for (var i = 0; i < oneofs.Length; i++) {
-          if (global::System.Enum.IsDefined(type.GetProperty(oneofs[i] + "Case").PropertyType, field.Number)) field.OneofIndex = i;
+          if (global::System.Enum.IsDefined(oneofCases[i].PropertyType, field.Number)) field.OneofIndex = i;
         }
         message.Field.Add(field);
         propertyNames.Add(property);
