@@ -108,16 +108,16 @@ public sealed class ScoreSummary
 
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null), global::System.Diagnostics.DebuggerNonUserCode]
 	public override int GetHashCode() {
-		var x = (int)1;
+		var hash = 1;
 		// XOR lets equal scores cancel: CurrentScore=10 with MaxScore=10 hashes like both being
 		// zero.
-		if (CurrentScore != 0) x ^= CurrentScore.GetHashCode();
-		if (MaxScore != 0) x ^= MaxScore.GetHashCode();
-		if (BonusScore != 0) x ^= BonusScore.GetHashCode();
+		if (CurrentScore != 0) hash ^= CurrentScore.GetHashCode();
+		if (MaxScore != 0) hash ^= MaxScore.GetHashCode();
+		if (BonusScore != 0) hash ^= BonusScore.GetHashCode();
 		if (_unknownFields != null) {
-			x ^= _unknownFields.GetHashCode();
+			hash ^= _unknownFields.GetHashCode();
 		}
-		return x;
+		return hash;
 	}
 
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null), global::System.Diagnostics.DebuggerNonUserCode]
@@ -154,21 +154,21 @@ public sealed class ScoreSummary
 
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null), global::System.Diagnostics.DebuggerNonUserCode]
 	public int CalculateSize() {
-		var x = (int)0;
+		var size = 0;
 		if (CurrentScore != 0) {
 			// Each field is a one-byte tag plus a varint: 127 costs 2 bytes and 200 costs 3.
-			x += 1 + pb::CodedOutputStream.ComputeUInt32Size(CurrentScore);
+			size += 1 + pb::CodedOutputStream.ComputeUInt32Size(CurrentScore);
 		}
 		if (MaxScore != 0) {
-			x += 1 + pb::CodedOutputStream.ComputeUInt32Size(MaxScore);
+			size += 1 + pb::CodedOutputStream.ComputeUInt32Size(MaxScore);
 		}
 		if (BonusScore != 0) {
-			x += 1 + pb::CodedOutputStream.ComputeUInt32Size(BonusScore);
+			size += 1 + pb::CodedOutputStream.ComputeUInt32Size(BonusScore);
 		}
 		if (_unknownFields != null) {
-			x += _unknownFields.CalculateSize();
+			size += _unknownFields.CalculateSize();
 		}
-		return x;
+		return size;
 	}
 
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null), global::System.Diagnostics.DebuggerNonUserCode]

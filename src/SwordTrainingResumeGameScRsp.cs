@@ -105,13 +105,13 @@ public sealed class SwordTrainingResumeGameScRsp :
     [DebuggerNonUserCode]
     public override int GetHashCode()
     {
-        var x = 1;
+        var hash = 1;
         // A zero code is skipped, matching the wire, so a zero code and a never-set code hash
         // alike.
-        if (Retcode != 0) x ^= Retcode.GetHashCode();
-        if (trainingInfo_ != null) x ^= TrainingInfo.GetHashCode();
-        if (_unknownFields != null) x ^= _unknownFields.GetHashCode();
-        return x;
+        if (Retcode != 0) hash ^= Retcode.GetHashCode();
+        if (trainingInfo_ != null) hash ^= TrainingInfo.GetHashCode();
+        if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
+        return hash;
     }
 
     [DebuggerNonUserCode]
@@ -151,13 +151,13 @@ public sealed class SwordTrainingResumeGameScRsp :
     [DebuggerNonUserCode]
     public int CalculateSize()
     {
-        var x = 0;
+        var size = 0;
         // Each tag costs one byte because both 8 and 74 are below 128 and fit in a single varint
         // byte.
-        if (Retcode != 0) x += 1 + CodedOutputStream.ComputeUInt32Size(Retcode);
-        if (trainingInfo_ != null) x += 1 + CodedOutputStream.ComputeMessageSize(TrainingInfo);
-        if (_unknownFields != null) x += _unknownFields.CalculateSize();
-        return x;
+        if (Retcode != 0) size += 1 + CodedOutputStream.ComputeUInt32Size(Retcode);
+        if (trainingInfo_ != null) size += 1 + CodedOutputStream.ComputeMessageSize(TrainingInfo);
+        if (_unknownFields != null) size += _unknownFields.CalculateSize();
+        return size;
     }
 
     [DebuggerNonUserCode]

@@ -85,11 +85,11 @@ public sealed class SwordTrainingSetSkillTraceCsReq :
     [DebuggerNonUserCode]
     public override int GetHashCode()
     {
-        var x = 1;
+        var hash = 1;
         // Zero is skipped so that the hash matches the wire form, where zero is absent.
-        if (SkillId != 0) x ^= SkillId.GetHashCode();
-        if (_unknownFields != null) x ^= _unknownFields.GetHashCode();
-        return x;
+        if (SkillId != 0) hash ^= SkillId.GetHashCode();
+        if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
+        return hash;
     }
 
     [DebuggerNonUserCode]
@@ -121,12 +121,12 @@ public sealed class SwordTrainingSetSkillTraceCsReq :
     [DebuggerNonUserCode]
     public int CalculateSize()
     {
-        var x = 0;
+        var size = 0;
         // One byte for the tag plus the varint length of the id; for example an id of 300 takes
         // two varint bytes, so 3 in total.
-        if (SkillId != 0) x += 1 + CodedOutputStream.ComputeUInt32Size(SkillId);
-        if (_unknownFields != null) x += _unknownFields.CalculateSize();
-        return x;
+        if (SkillId != 0) size += 1 + CodedOutputStream.ComputeUInt32Size(SkillId);
+        if (_unknownFields != null) size += _unknownFields.CalculateSize();
+        return size;
     }
 
     [DebuggerNonUserCode]

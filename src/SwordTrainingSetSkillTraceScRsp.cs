@@ -99,12 +99,12 @@ public sealed class SwordTrainingSetSkillTraceScRsp :
     [DebuggerNonUserCode]
     public override int GetHashCode()
     {
-        var x = 1;
-        if (SkillId != 0) x ^= SkillId.GetHashCode();
+        var hash = 1;
+        if (SkillId != 0) hash ^= SkillId.GetHashCode();
         // Zero values are left out of the hash, just as they are left out of the wire.
-        if (Retcode != 0) x ^= Retcode.GetHashCode();
-        if (_unknownFields != null) x ^= _unknownFields.GetHashCode();
-        return x;
+        if (Retcode != 0) hash ^= Retcode.GetHashCode();
+        if (_unknownFields != null) hash ^= _unknownFields.GetHashCode();
+        return hash;
     }
 
     [DebuggerNonUserCode]
@@ -142,13 +142,13 @@ public sealed class SwordTrainingSetSkillTraceScRsp :
     [DebuggerNonUserCode]
     public int CalculateSize()
     {
-        var x = 0;
+        var size = 0;
         // For example, a skill id of 5 with a result code of 0 gives 1 + 1 = 2 bytes, and the code
         // adds nothing.
-        if (SkillId != 0) x += 1 + CodedOutputStream.ComputeUInt32Size(SkillId);
-        if (Retcode != 0) x += 1 + CodedOutputStream.ComputeUInt32Size(Retcode);
-        if (_unknownFields != null) x += _unknownFields.CalculateSize();
-        return x;
+        if (SkillId != 0) size += 1 + CodedOutputStream.ComputeUInt32Size(SkillId);
+        if (Retcode != 0) size += 1 + CodedOutputStream.ComputeUInt32Size(Retcode);
+        if (_unknownFields != null) size += _unknownFields.CalculateSize();
+        return size;
     }
 
     [DebuggerNonUserCode]

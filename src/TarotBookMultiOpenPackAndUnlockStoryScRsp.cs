@@ -188,21 +188,21 @@ public sealed class TarotBookMultiOpenPackAndUnlockStoryScRsp
 
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null), global::System.Diagnostics.DebuggerNonUserCode]
 	public override int GetHashCode() {
-		var x = (int)1;
-		x ^= openedPackIds_.GetHashCode();
-		x ^= PackCounts.GetHashCode();
+		var hash = 1;
+		hash ^= openedPackIds_.GetHashCode();
+		hash ^= PackCounts.GetHashCode();
 		// XOR lets equal values cancel out. RemainingDraws=5 with Retcode=5 adds nothing, the same
 		// as both being zero.
-		if (RemainingDraws != 0) x ^= RemainingDraws.GetHashCode();
-		x ^= StoryUnlockStates.GetHashCode();
-		if (Retcode != 0) x ^= Retcode.GetHashCode();
-		if (PityCounter != 0) x ^= PityCounter.GetHashCode();
-		if (unlockInfo_ != null) x ^= UnlockInfo.GetHashCode();
-		if (EnergyInfo != 0) x ^= EnergyInfo.GetHashCode();
+		if (RemainingDraws != 0) hash ^= RemainingDraws.GetHashCode();
+		hash ^= StoryUnlockStates.GetHashCode();
+		if (Retcode != 0) hash ^= Retcode.GetHashCode();
+		if (PityCounter != 0) hash ^= PityCounter.GetHashCode();
+		if (unlockInfo_ != null) hash ^= UnlockInfo.GetHashCode();
+		if (EnergyInfo != 0) hash ^= EnergyInfo.GetHashCode();
 		if (_unknownFields != null) {
-			x ^= _unknownFields.GetHashCode();
+			hash ^= _unknownFields.GetHashCode();
 		}
-		return x;
+		return hash;
 	}
 
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null), global::System.Diagnostics.DebuggerNonUserCode]
@@ -254,31 +254,31 @@ public sealed class TarotBookMultiOpenPackAndUnlockStoryScRsp
 
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null), global::System.Diagnostics.DebuggerNonUserCode]
 	public int CalculateSize() {
-		var x = (int)0;
-		x += openedPackIds_.CalculateSize(_repeated_openedPackIds_codec);
-		x += packCounts_.CalculateSize(_map_packCounts_codec);
+		var size = 0;
+		size += openedPackIds_.CalculateSize(_repeated_openedPackIds_codec);
+		size += packCounts_.CalculateSize(_map_packCounts_codec);
 		if (RemainingDraws != 0) {
 			// Field numbers 1 to 15 fit in a one-byte tag. RemainingDraws=300 costs 1+2=3 bytes,
 			// while 100 costs 1+1=2.
-			x += 1 + pb::CodedOutputStream.ComputeUInt32Size(RemainingDraws);
+			size += 1 + pb::CodedOutputStream.ComputeUInt32Size(RemainingDraws);
 		}
-		x += storyUnlockStates_.CalculateSize(_map_storyUnlockStates_codec);
+		size += storyUnlockStates_.CalculateSize(_map_storyUnlockStates_codec);
 		if (Retcode != 0) {
-			x += 1 + pb::CodedOutputStream.ComputeUInt32Size(Retcode);
+			size += 1 + pb::CodedOutputStream.ComputeUInt32Size(Retcode);
 		}
 		if (PityCounter != 0) {
-			x += 1 + pb::CodedOutputStream.ComputeUInt32Size(PityCounter);
+			size += 1 + pb::CodedOutputStream.ComputeUInt32Size(PityCounter);
 		}
 		if (unlockInfo_ != null) {
-			x += 1 + pb::CodedOutputStream.ComputeMessageSize(UnlockInfo);
+			size += 1 + pb::CodedOutputStream.ComputeMessageSize(UnlockInfo);
 		}
 		if (EnergyInfo != 0) {
-			x += 1 + pb::CodedOutputStream.ComputeUInt32Size(EnergyInfo);
+			size += 1 + pb::CodedOutputStream.ComputeUInt32Size(EnergyInfo);
 		}
 		if (_unknownFields != null) {
-			x += _unknownFields.CalculateSize();
+			size += _unknownFields.CalculateSize();
 		}
-		return x;
+		return size;
 	}
 
 	[global::System.CodeDom.Compiler.GeneratedCode("protoc", null), global::System.Diagnostics.DebuggerNonUserCode]
