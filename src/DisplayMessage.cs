@@ -253,18 +253,18 @@ public sealed class DisplayMessage : IMessage<DisplayMessage>, IBufferMessage
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void IBufferMessage.InternalMergeFrom(ref ParseContext input)
     {
-        uint num;
+        uint tag;
         // ReadTag returns 0 at the end of the input, which ends the loop; wire type 4, checked
         // next, marks the end of a group.
-        while ((num = input.ReadTag()) != 0)
+        while ((tag = input.ReadTag()) != 0)
         {
-            if ((num & 7u) == 4)
+            if ((tag & 7u) == 4)
             {
                 // Abort on any end group tag.
                 return;
             }
 
-            switch (num)
+            switch (tag)
             {
                 default:
                     // Every field number other than 6 and 8, and those two when sent with another

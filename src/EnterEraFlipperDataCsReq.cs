@@ -137,16 +137,16 @@ public sealed class EnterEraFlipperDataCsReq : IMessage<EnterEraFlipperDataCsReq
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public int CalculateSize()
   {
-    int num = 0;
+    int size = 0;
     // Example: EraIndex 5 costs 1 + 1 = 2 bytes. Any value of 128 or more needs a second varint
     // byte.
     if (this.EraIndex != 0U)
-      num += 1 + CodedOutputStream.ComputeUInt32Size(this.EraIndex);
+      size += 1 + CodedOutputStream.ComputeUInt32Size(this.EraIndex);
     if (this.State != 0U)
-      num += 1 + CodedOutputStream.ComputeUInt32Size(this.State);
+      size += 1 + CodedOutputStream.ComputeUInt32Size(this.State);
     if (this._unknownFields != null)
-      num += this._unknownFields.CalculateSize();
-    return num;
+      size += this._unknownFields.CalculateSize();
+    return size;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -171,14 +171,14 @@ public sealed class EnterEraFlipperDataCsReq : IMessage<EnterEraFlipperDataCsReq
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   void IBufferMessage.InternalMergeFrom(ref ParseContext input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0U)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0U)
     {
       // A wire type 4 tag closes a group. Breaking here stops reading when this message is nested
       // that way.
-      if (((int) num & 7) == 4)
+      if ((tag & 7) == 4)
         break;
-      switch (num)
+      switch (tag)
       {
         case 96:
           this.EraIndex = input.ReadUInt32();

@@ -96,17 +96,17 @@ public sealed class GridFightEliteBranchSyncInfo : pb::IMessage<GridFightEliteBr
     [global::System.Diagnostics.DebuggerNonUserCode]
     public override int GetHashCode()
     {
-        int num = 1;
+        int hash = 1;
         // Zero is skipped, so a default message hashes to 1, consistent with Equals.
         if (EliteBranchId != 0)
         {
-            num ^= EliteBranchId.GetHashCode();
+            hash ^= EliteBranchId.GetHashCode();
         }
         if (_unknownFields != null)
         {
-            num ^= _unknownFields.GetHashCode();
+            hash ^= _unknownFields.GetHashCode();
         }
-        return num;
+        return hash;
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -146,18 +146,18 @@ public sealed class GridFightEliteBranchSyncInfo : pb::IMessage<GridFightEliteBr
     [global::System.Diagnostics.DebuggerNonUserCode]
     public int CalculateSize()
     {
-        int num = 0;
+        int size = 0;
         if (EliteBranchId != 0)
         {
             // One tag byte plus the varint length. For example, an ID of 300 takes 2 varint bytes,
             // 3 in total.
-            num += 1 + pb::CodedOutputStream.ComputeUInt32Size(EliteBranchId);
+            size += 1 + pb::CodedOutputStream.ComputeUInt32Size(EliteBranchId);
         }
         if (_unknownFields != null)
         {
-            num += _unknownFields.CalculateSize();
+            size += _unknownFields.CalculateSize();
         }
-        return num;
+        return size;
     }
 
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -187,19 +187,19 @@ public sealed class GridFightEliteBranchSyncInfo : pb::IMessage<GridFightEliteBr
     [global::System.Diagnostics.DebuggerNonUserCode]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
     {
-        uint num;
+        uint tag;
         // ReadTag returns 0 at the end of input, which ends the loop.
-        while ((num = input.ReadTag()) != 0)
+        while ((tag = input.ReadTag()) != 0)
         {
             // Wire type 4 is an end-group marker. Stopping here leaves it for an enclosing group
             // parser instead of storing it as an unknown field.
-            if ((num & 7u) == 4)
+            if ((tag & 7u) == 4)
             {
                 break;
             }
             // Any other tag, including field 6 sent with a different wire type, is kept in
             // _unknownFields so it is written back out unchanged.
-            if (num != 48)
+            if (tag != 48)
             {
                 _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
             }

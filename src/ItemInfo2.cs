@@ -352,18 +352,18 @@ public sealed class ItemInfo2 : IMessage<ItemInfo2>, IBufferMessage
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void IBufferMessage.InternalMergeFrom(ref ParseContext input)
     {
-        uint num;
+        uint tag;
         // ReadTag returns 0 at the end of the input, which ends the loop.
-        while ((num = input.ReadTag()) != 0)
+        while ((tag = input.ReadTag()) != 0)
         {
             // The low three bits of a tag are its wire type, and 4 marks the end of a group.
-            if ((num & 7u) == 4)
+            if ((tag & 7u) == 4)
             {
                 // Abort on any end group tag.
                 return;
             }
 
-            switch (num)
+            switch (tag)
             {
                 // Any other tag, including a known field number sent with another wire type such
                 // as tag 18 for field 2, is stored as an unknown field instead of being read into

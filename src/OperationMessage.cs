@@ -254,18 +254,18 @@ public sealed class OperationMessage : IMessage<OperationMessage>, IBufferMessag
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void IBufferMessage.InternalMergeFrom(ref ParseContext input)
     {
-        uint num;
+        uint tag;
         // ReadTag returns 0 at the end of the input, which ends the loop; wire type 4, checked
         // next, marks the end of a group.
-        while ((num = input.ReadTag()) != 0)
+        while ((tag = input.ReadTag()) != 0)
         {
-            if ((num & 7u) == 4)
+            if ((tag & 7u) == 4)
             {
                 // Abort on any end group tag.
                 return;
             }
 
-            switch (num)
+            switch (tag)
             {
                 default:
                     // Unmatched tags, including field 5 or 12 sent with another wire type, are

@@ -120,12 +120,12 @@ public sealed class ResetEraFlipperDataCsReq : IMessage<ResetEraFlipperDataCsReq
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public int CalculateSize()
   {
-    int num = 0;
+    int size = 0;
     if (this.Enabled)
-      num += 2;
+      size += 2;
     if (this._unknownFields != null)
-      num += this._unknownFields.CalculateSize();
-    return num;
+      size += this._unknownFields.CalculateSize();
+    return size;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -149,14 +149,14 @@ public sealed class ResetEraFlipperDataCsReq : IMessage<ResetEraFlipperDataCsReq
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   void IBufferMessage.InternalMergeFrom(ref ParseContext input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0U)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0U)
     {
       // Wire type 4 ends a group. Stopping here leaves the end tag for the enclosing parser to
       // check.
-      if (((int) num & 7) == 4)
+      if ((tag & 7) == 4)
         break;
-      if (num == 16U)
+      if (tag == 16U)
       {
         this.Enabled = input.ReadBool();
       }

@@ -156,17 +156,17 @@ public sealed class ResetEraFlipperDataScRsp : IMessage<ResetEraFlipperDataScRsp
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public int CalculateSize()
   {
-    int num = 0;
+    int size = 0;
     if (this.data_ != null)
-      num += 1 + CodedOutputStream.ComputeMessageSize((IMessage) this.Data);
+      size += 1 + CodedOutputStream.ComputeMessageSize((IMessage) this.Data);
     if (this.Enabled)
-      num += 2;
+      size += 2;
     // Example: Retcode 300 needs 2 varint bytes, so with the tag it takes 3.
     if (this.Retcode != 0U)
-      num += 1 + CodedOutputStream.ComputeUInt32Size(this.Retcode);
+      size += 1 + CodedOutputStream.ComputeUInt32Size(this.Retcode);
     if (this._unknownFields != null)
-      num += this._unknownFields.CalculateSize();
-    return num;
+      size += this._unknownFields.CalculateSize();
+    return size;
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -198,12 +198,12 @@ public sealed class ResetEraFlipperDataScRsp : IMessage<ResetEraFlipperDataScRsp
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   void IBufferMessage.InternalMergeFrom(ref ParseContext input)
   {
-    uint num;
-    while ((num = input.ReadTag()) != 0U)
+    uint tag;
+    while ((tag = input.ReadTag()) != 0U)
     {
-      if (((int) num & 7) == 4)
+      if ((tag & 7) == 4)
         break;
-      switch (num)
+      switch (tag)
       {
         case 10:
           // A repeated occurrence of field 1 merges into the same instance instead of replacing

@@ -105,16 +105,16 @@ namespace GalbeTra.Server.Proto
 		[System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 		public override int GetHashCode()
 		{
-			int num = 1;
+			int hash = 1;
 			if (PropEntityId != 0)
 			{
-				num ^= PropEntityId.GetHashCode();
+				hash ^= PropEntityId.GetHashCode();
 			}
 			if (_unknownFields != null)
 			{
-				num ^= _unknownFields.GetHashCode();
+				hash ^= _unknownFields.GetHashCode();
 			}
-			return num;
+			return hash;
 		}
 
 		[System.Diagnostics.DebuggerNonUserCode]
@@ -150,16 +150,16 @@ namespace GalbeTra.Server.Proto
 		[System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 		public int CalculateSize()
 		{
-			int num = 0;
+			int size = 0;
 			if (PropEntityId != 0)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeUInt32Size(PropEntityId);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeUInt32Size(PropEntityId);
 			}
 			if (_unknownFields != null)
 			{
-				num += _unknownFields.CalculateSize();
+				size += _unknownFields.CalculateSize();
 			}
-			return num;
+			return size;
 		}
 
 		[System.Diagnostics.DebuggerNonUserCode]
@@ -188,13 +188,13 @@ namespace GalbeTra.Server.Proto
 		[System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 		void Google.Protobuf.IBufferMessage.InternalMergeFrom(ref Google.Protobuf.ParseContext input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
-					if ((num & 7u) == 4)
+					if ((tag & 7u) == 4)
 					{
 						return;
 					}

@@ -124,17 +124,17 @@ namespace GalbeTra.Server.Proto
 		[System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 		public override int GetHashCode()
 		{
-			int num = 1;
-			num ^= WorkbenchEntries.GetHashCode();
+			int hash = 1;
+			hash ^= WorkbenchEntries.GetHashCode();
 			if (Retcode != 0)
 			{
-				num ^= Retcode.GetHashCode();
+				hash ^= Retcode.GetHashCode();
 			}
 			if (_unknownFields != null)
 			{
-				num ^= _unknownFields.GetHashCode();
+				hash ^= _unknownFields.GetHashCode();
 			}
-			return num;
+			return hash;
 		}
 
 		[System.Diagnostics.DebuggerNonUserCode]
@@ -171,17 +171,17 @@ namespace GalbeTra.Server.Proto
 		[System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 		public int CalculateSize()
 		{
-			int num = 0;
-			num += WorkbenchEntries.CalculateSize(_map_workbenchEntries_codec);
+			int size = 0;
+			size += WorkbenchEntries.CalculateSize(_map_workbenchEntries_codec);
 			if (Retcode != 0)
 			{
-				num += 1 + Google.Protobuf.CodedOutputStream.ComputeUInt32Size(Retcode);
+				size += 1 + Google.Protobuf.CodedOutputStream.ComputeUInt32Size(Retcode);
 			}
 			if (_unknownFields != null)
 			{
-				num += _unknownFields.CalculateSize();
+				size += _unknownFields.CalculateSize();
 			}
-			return num;
+			return size;
 		}
 
 		[System.Diagnostics.DebuggerNonUserCode]
@@ -211,13 +211,13 @@ namespace GalbeTra.Server.Proto
 		[System.CodeDom.Compiler.GeneratedCode("protoc", null)]
 		void Google.Protobuf.IBufferMessage.InternalMergeFrom(ref Google.Protobuf.ParseContext input)
 		{
-			uint num;
-			while ((num = input.ReadTag()) != 0)
+			uint tag;
+			while ((tag = input.ReadTag()) != 0)
 			{
-				switch (num)
+				switch (tag)
 				{
 				default:
-					if ((num & 7u) == 4)
+					if ((tag & 7u) == 4)
 					{
 						return;
 					}

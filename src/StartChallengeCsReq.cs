@@ -260,17 +260,17 @@ public sealed class StartChallengeCsReq : IMessage<StartChallengeCsReq>, IMessag
     [DebuggerNonUserCode]
     void IBufferMessage.InternalMergeFrom(ref ParseContext input)
     {
-        uint num;
-        while ((num = input.ReadTag()) != 0)
+        uint tag;
+        while ((tag = input.ReadTag()) != 0)
         {
             // Wire type 4 ends a group. Returning here leaves that end tag for the caller that
             // opened the group.
-            if ((num & 7) == 4)
+            if ((tag & 7) == 4)
             {
                 return;
             }
 
-            switch (num)
+            switch (tag)
             {
                 default:
                     _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);

@@ -325,16 +325,16 @@ public sealed class StartChallengeScRsp : IMessage<StartChallengeScRsp>, IMessag
     [DebuggerNonUserCode]
     void IBufferMessage.InternalMergeFrom(ref ParseContext input)
     {
-        uint num;
-        while ((num = input.ReadTag()) != 0)
+        uint tag;
+        while ((tag = input.ReadTag()) != 0)
         {
             // Wire type 4 ends a group, so the loop stops and the caller can check the end tag.
-            if ((num & 7) == 4)
+            if ((tag & 7) == 4)
             {
                 return;
             }
 
-            switch (num)
+            switch (tag)
             {
                 // Tags not listed here are kept in _unknownFields and written back on
                 // serialization. This includes a known field number arriving with an unexpected

@@ -251,16 +251,16 @@ public sealed class StartPartialChallengeCsReq : IMessage<StartPartialChallengeC
     [DebuggerNonUserCode]
     void IBufferMessage.InternalMergeFrom(ref ParseContext input)
     {
-        uint num;
-        while ((num = input.ReadTag()) != 0)
+        uint tag;
+        while ((tag = input.ReadTag()) != 0)
         {
             // Wire type 4 marks the end of a group, so returning leaves that tag to the caller.
-            if ((num & 7) == 4)
+            if ((tag & 7) == 4)
             {
                 return;
             }
 
-            switch (num)
+            switch (tag)
             {
                 default:
                     _unknownFields = UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
