@@ -95,11 +95,11 @@ public sealed class ResetEraFlipperDataCsReq : IMessage<ResetEraFlipperDataCsReq
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public override string ToString() => JsonFormatter.ToDiagnosticString((IMessage) this);
+  public override string ToString() => JsonFormatter.ToDiagnosticString(this);
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public void WriteTo(CodedOutputStream output) => output.WriteRawMessage((IMessage) this);
+  public void WriteTo(CodedOutputStream output) => output.WriteRawMessage(this);
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -143,7 +143,7 @@ public sealed class ResetEraFlipperDataCsReq : IMessage<ResetEraFlipperDataCsReq
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public void MergeFrom(CodedInputStream input) => input.ReadRawMessage((IMessage) this);
+  public void MergeFrom(CodedInputStream input) => input.ReadRawMessage(this);
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]

@@ -118,11 +118,11 @@ public sealed class ResetEraFlipperDataScRsp : IMessage<ResetEraFlipperDataScRsp
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public override string ToString() => JsonFormatter.ToDiagnosticString((IMessage) this);
+  public override string ToString() => JsonFormatter.ToDiagnosticString(this);
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public void WriteTo(CodedOutputStream output) => output.WriteRawMessage((IMessage) this);
+  public void WriteTo(CodedOutputStream output) => output.WriteRawMessage(this);
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -133,7 +133,7 @@ public sealed class ResetEraFlipperDataScRsp : IMessage<ResetEraFlipperDataScRsp
       // Tag 10 is field 1 with wire type 2 (length-delimited): (1 << 3) | 2 = 10. WriteMessage
       // writes the length prefix before the body.
       output.WriteRawTag((byte) 10);
-      output.WriteMessage((IMessage) this.Data);
+      output.WriteMessage(this.Data);
     }
     if (this.Enabled)
     {
@@ -158,7 +158,7 @@ public sealed class ResetEraFlipperDataScRsp : IMessage<ResetEraFlipperDataScRsp
   {
     int size = 0;
     if (this.data_ != null)
-      size += 1 + CodedOutputStream.ComputeMessageSize((IMessage) this.Data);
+      size += 1 + CodedOutputStream.ComputeMessageSize(this.Data);
     if (this.Enabled)
       size += 2;
     // Example: Retcode 300 needs 2 varint bytes, so with the tag it takes 3.
@@ -192,7 +192,7 @@ public sealed class ResetEraFlipperDataScRsp : IMessage<ResetEraFlipperDataScRsp
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
-  public void MergeFrom(CodedInputStream input) => input.ReadRawMessage((IMessage) this);
+  public void MergeFrom(CodedInputStream input) => input.ReadRawMessage(this);
 
   [global::System.Diagnostics.DebuggerNonUserCode]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
@@ -210,7 +210,7 @@ public sealed class ResetEraFlipperDataScRsp : IMessage<ResetEraFlipperDataScRsp
           // it.
           if (this.data_ == null)
             this.Data = new ElfRestaurantStateList();
-          input.ReadMessage((IMessage) this.Data);
+          input.ReadMessage(this.Data);
           continue;
         case 24:
           this.Enabled = input.ReadBool();
