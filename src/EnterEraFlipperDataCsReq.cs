@@ -86,7 +86,7 @@ public sealed class EnterEraFlipperDataCsReq : IMessage<EnterEraFlipperDataCsReq
       return false;
     if (other == this)
       return true;
-    return this.EraIndex == other.EraIndex && this.State == other.State && object.Equals((object) this._unknownFields, (object) other._unknownFields);
+    return this.EraIndex == other.EraIndex && this.State == other.State && object.Equals(this._unknownFields, other._unknownFields);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -118,14 +118,14 @@ public sealed class EnterEraFlipperDataCsReq : IMessage<EnterEraFlipperDataCsReq
     if (this.EraIndex != 0U)
     {
       // Tag 96 is field 12 as a varint: (12 << 3) | 0 = 96.
-      output.WriteRawTag((byte) 96);
+      output.WriteRawTag(96);
       output.WriteUInt32(this.EraIndex);
     }
     if (this.State != 0U)
     {
       // This is the same tag byte, 120, as Retcode in the reply, since both are field 15 as a
       // varint. Each message is parsed by its own parser, so the two do not collide.
-      output.WriteRawTag((byte) 120);
+      output.WriteRawTag(120);
       output.WriteUInt32(this.State);
     }
     if (this._unknownFields == null)

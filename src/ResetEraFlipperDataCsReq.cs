@@ -76,7 +76,7 @@ public sealed class ResetEraFlipperDataCsReq : IMessage<ResetEraFlipperDataCsReq
       return false;
     if (other == this)
       return true;
-    return this.Enabled == other.Enabled && object.Equals((object) this._unknownFields, (object) other._unknownFields);
+    return this.Enabled == other.Enabled && object.Equals(this._unknownFields, other._unknownFields);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -108,7 +108,7 @@ public sealed class ResetEraFlipperDataCsReq : IMessage<ResetEraFlipperDataCsReq
     if (this.Enabled)
     {
       // Tag 16 is field 2 with wire type 0 (varint): (2 << 3) | 0 = 16.
-      output.WriteRawTag((byte) 16);
+      output.WriteRawTag(16);
       output.WriteBool(this.Enabled);
     }
     if (this._unknownFields == null)

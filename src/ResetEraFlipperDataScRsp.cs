@@ -97,7 +97,7 @@ public sealed class ResetEraFlipperDataScRsp : IMessage<ResetEraFlipperDataScRsp
       return false;
     if (other == this)
       return true;
-    return object.Equals((object) this.Data, (object) other.Data) && this.Enabled == other.Enabled && this.Retcode == other.Retcode && object.Equals((object) this._unknownFields, (object) other._unknownFields);
+    return object.Equals(this.Data, other.Data) && this.Enabled == other.Enabled && this.Retcode == other.Retcode && object.Equals(this._unknownFields, other._unknownFields);
   }
 
   [global::System.Diagnostics.DebuggerNonUserCode]
@@ -132,19 +132,19 @@ public sealed class ResetEraFlipperDataScRsp : IMessage<ResetEraFlipperDataScRsp
     {
       // Tag 10 is field 1 with wire type 2 (length-delimited): (1 << 3) | 2 = 10. WriteMessage
       // writes the length prefix before the body.
-      output.WriteRawTag((byte) 10);
+      output.WriteRawTag(10);
       output.WriteMessage(this.Data);
     }
     if (this.Enabled)
     {
-      output.WriteRawTag((byte) 24);
+      output.WriteRawTag(24);
       output.WriteBool(this.Enabled);
     }
     if (this.Retcode != 0U)
     {
       // Tag 120 is field 15 as a varint: (15 << 3) | 0 = 120. It still fits in one tag byte
       // because field numbers up to 15 do.
-      output.WriteRawTag((byte) 120);
+      output.WriteRawTag(120);
       output.WriteUInt32(this.Retcode);
     }
     if (this._unknownFields == null)

@@ -17,23 +17,23 @@ namespace GalbeTra.Server.Proto {
     private static readonly pb::MessageParser<SpringRecoverConfig> _parser = new pb::MessageParser<SpringRecoverConfig>(() => new SpringRecoverConfig());
     private pb::UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<SpringRecoverConfig> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       get { return global::GalbeTra.Server.Proto.StarRailReflection.Descriptor.MessageTypes[3540]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public SpringRecoverConfig() {
       OnConstruction();
     }
@@ -41,7 +41,7 @@ namespace GalbeTra.Server.Proto {
     partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public SpringRecoverConfig(SpringRecoverConfig other) : this() {
       id_ = other.id_;
       avatarPresets_ = other.avatarPresets_.Clone();
@@ -51,7 +51,7 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public SpringRecoverConfig Clone() {
       return new SpringRecoverConfig(this);
     }
@@ -60,7 +60,7 @@ namespace GalbeTra.Server.Proto {
     public const int IdFieldNumber = 2;
     private uint id_;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public uint Id {
       get { return id_; }
       set {
@@ -81,7 +81,7 @@ namespace GalbeTra.Server.Proto {
     /// </summary>
     private readonly pbc::RepeatedField<global::GalbeTra.Server.Proto.AvatarPresetHp> avatarPresets_ = new pbc::RepeatedField<global::GalbeTra.Server.Proto.AvatarPresetHp>();
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public pbc::RepeatedField<global::GalbeTra.Server.Proto.AvatarPresetHp> AvatarPresets {
       get { return avatarPresets_; }
     }
@@ -90,7 +90,7 @@ namespace GalbeTra.Server.Proto {
     public const int IsEnabledFieldNumber = 13;
     private bool isEnabled_;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public bool IsEnabled {
       get { return isEnabled_; }
       set {
@@ -99,13 +99,13 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as SpringRecoverConfig);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public bool Equals(SpringRecoverConfig other) {
       if (ReferenceEquals(other, null)) {
         return false;
@@ -122,7 +122,7 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
       // Zero and false are skipped, matching how they are left off the wire. Messages that are
@@ -137,18 +137,18 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override string ToString() {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       output.WriteRawMessage(this);
     }
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       // Proto3 defaults (0, false, an empty list) are never written, and a reader treats a missing
       // field as its default. Tag 16 is field 2 as a varint (2 << 3).
@@ -168,7 +168,7 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       // This must match InternalWriteTo byte for byte, or the length prefix of any enclosing
       // message will be wrong.
@@ -190,7 +190,7 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(SpringRecoverConfig other) {
       if (other == null) {
         return;
@@ -209,12 +209,12 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       input.ReadRawMessage(this);
     }
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {

@@ -16,23 +16,23 @@ namespace GalbeTra.Server.Proto {
     private static readonly pb::MessageParser<UpdateMechanismBarScNotify> _parser = new pb::MessageParser<UpdateMechanismBarScNotify>(() => new UpdateMechanismBarScNotify());
     private pb::UnknownFieldSet _unknownFields;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<UpdateMechanismBarScNotify> Parser { get { return _parser; } }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       get { return global::GalbeTra.Server.Proto.StarRailReflection.Descriptor.MessageTypes[3541]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public UpdateMechanismBarScNotify() {
       OnConstruction();
     }
@@ -40,7 +40,7 @@ namespace GalbeTra.Server.Proto {
     partial void OnConstruction();
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public UpdateMechanismBarScNotify(UpdateMechanismBarScNotify other) : this() {
       planeId_ = other.planeId_;
       barInfo_ = other.barInfo_ != null ? other.barInfo_.Clone() : null;
@@ -50,7 +50,7 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public UpdateMechanismBarScNotify Clone() {
       return new UpdateMechanismBarScNotify(this);
     }
@@ -59,7 +59,7 @@ namespace GalbeTra.Server.Proto {
     public const int PlaneIdFieldNumber = 3;
     private uint planeId_;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public uint PlaneId {
       get { return planeId_; }
       set {
@@ -75,7 +75,7 @@ namespace GalbeTra.Server.Proto {
     /// </summary>
     private global::GalbeTra.Server.Proto.MechanismBarInfo barInfo_;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::GalbeTra.Server.Proto.MechanismBarInfo BarInfo {
       get { return barInfo_; }
       set {
@@ -87,7 +87,7 @@ namespace GalbeTra.Server.Proto {
     public const int FloorIdFieldNumber = 12;
     private uint floorId_;
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public uint FloorId {
       get { return floorId_; }
       set {
@@ -96,13 +96,13 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as UpdateMechanismBarScNotify);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public bool Equals(UpdateMechanismBarScNotify other) {
       if (ReferenceEquals(other, null)) {
         return false;
@@ -118,7 +118,7 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
       int hash = 1;
       if (PlaneId != 0) hash ^= PlaneId.GetHashCode();
@@ -132,18 +132,18 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override string ToString() {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       output.WriteRawMessage(this);
     }
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
       // Tag 24 is field 3 as a varint (3 << 3). Zero plane and floor ids are not sent.
       if (PlaneId != 0) {
@@ -171,7 +171,7 @@ namespace GalbeTra.Server.Proto {
     /// prefixes from it.
     /// </summary>
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
       int size = 0;
       if (PlaneId != 0) {
@@ -191,7 +191,7 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(UpdateMechanismBarScNotify other) {
       if (other == null) {
         return;
@@ -215,12 +215,12 @@ namespace GalbeTra.Server.Proto {
     }
 
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       input.ReadRawMessage(this);
     }
     [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::System.CodeDom.Compiler.GeneratedCode("protoc", (string)null)]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
