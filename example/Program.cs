@@ -29,8 +29,9 @@ if (args.Length == 2)
 else if (args.Length == 0)
 {
     var built = new RegionStopScNotify { RegionId = 7, StopEndTime = 1700000000 };
-    Console.WriteLine($"{built.GetType().Name} {Convert.ToHexString(built.ToByteArray())}");
-    message = RegionStopScNotify.Parser.ParseFrom(built.ToByteArray());
+    var bytes = built.ToByteArray();
+    Console.WriteLine($"{built.GetType().Name} {Convert.ToHexString(bytes)}");
+    message = RegionStopScNotify.Parser.ParseFrom(bytes);
 }
 else
 {
